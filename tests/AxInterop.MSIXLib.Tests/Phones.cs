@@ -52,6 +52,13 @@ namespace AxMSIXLib.Tests
             return ax;
         }
 
+        /// <summary>The caller dials the callee's DN and the callee answers by going off-hook.</summary>
+        public static void Connect(AxMSIX caller, AxMSIX callee, string calledDN)
+        {
+            caller.Dialout(90, 0, calledDN, "");
+            callee.SetHookStatus(91, 1);
+        }
+
         private void Record<T>(object sender, T e)
         {
             this.raised.Add(new KeyValuePair<object, object>(sender, e));
