@@ -406,8 +406,8 @@ namespace MSIXLib
                     m.Send(s => s.OnAcdAgentAllBusyInform(m.dn, acdDN, queLen, isAllBusy));
                 }
             }
-            Call first = waiting.FirstOrDefault(w => acds.Contains(w.acdDN));
-            if (status == 0 && first != null)
+            Call first = status == 0 ? waiting.FirstOrDefault(w => acds.Contains(w.acdDN)) : null;
+            if (first != null)
             {
                 waiting.Remove(first);
                 Ring(first);
