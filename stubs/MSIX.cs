@@ -137,9 +137,26 @@ namespace MSIXLib
             }
         }
 
+        /// <summary>The other parties of the call, none when there is no call.</summary>
+        private List<MSIXClass> Others(Call c)
+        {
+            return c == null ? new List<MSIXClass>() : c.parties.Where(p => p != this).ToList();
+        }
+
         private MSIXClass Other(Call c)
         {
-            return c == null ? null : c.parties.FirstOrDefault(p => p != this);
+            return Others(c).FirstOrDefault();
+        }
+
+        /// <summary>A list in a reply: one field of each item, comma-joined.</summary>
+        private static string Join<T>(IEnumerable<T> items, Func<T, object> field)
+        {
+            return string.Join(",", items.Select(field));
+        }
+
+        private static string NoServer(string iP, int port)
+        {
+            return string.IsNullOrEmpty(iP) ? "no IP" : port <= 0 ? "no port" : "";
         }
 
         private string OtherDN(Call c)
@@ -157,7 +174,7 @@ namespace MSIXLib
 
         public int SetConnInfo(string iP, int port)
         {
-            if (Refuse(string.IsNullOrEmpty(iP) ? "no IP" : port <= 0 ? "no port" : ""))
+            if (Refuse(NoServer(iP, port)))
             {
                 return -1;
             }
@@ -195,7 +212,8 @@ namespace MSIXLib
 
         public int Start()
         {
-            if (Refuse(string.IsNullOrEmpty(ip) ? "no IP" : port <= 0 ? "no port" : string.IsNullOrEmpty(dn) ? "no DN" : ""))
+            string why = NoServer(ip, port);
+            if (Refuse(why.Length > 0 ? why : string.IsNullOrEmpty(dn) ? "no DN" : ""))
             {
                 return -1;
             }
@@ -632,7 +650,7 @@ namespace MSIXLib
                 return "no Init" + kind;
             }
             Call joined = held;
-            foreach (MSIXClass p in call.parties.Where(p => p != this))
+            foreach (MSIXClass p in Others(call))
             {
                 joined.parties.Add(p);
                 p.call = joined;
@@ -798,7 +816,7 @@ namespace MSIXLib
             string why = CallWhy();
             Send(s => s.OnSendDTMF(msgID, Flag(why), why, dn));
             Call c = call;
-            foreach (MSIXClass p in c == null ? new List<MSIXClass>() : c.parties.Where(p => p != this).ToList())
+            foreach (MSIXClass p in Others(c))
             {
                 p.Hear(dTMF ?? "", p == c.caller);
             }
@@ -928,7 +946,7 @@ namespace MSIXLib
             }
             string why = CallWhy();
             Send(s => s.OnSendFsk(msgID, Flag(why), why));
-            foreach (MSIXClass p in call == null ? new List<MSIXClass>() : call.parties.Where(p => p != this).ToList())
+            foreach (MSIXClass p in Others(call))
             {
                 p.Send(s => s.OnFskDataInform(fskData, fskFormat, p.fskTaskID));
             }
@@ -1035,9 +1053,7 @@ namespace MSIXLib
                 return -1;
             }
             List<MSIXClass> found = started.Where(c => c.hookStatus == dNStatus).ToList();
-            string types = string.Join(",", found.Select(c => dNType));
-            string statuses = string.Join(",", found.Select(c => dNStatus));
-            Send(s => s.OnGetDNList(msgID, 1, "", 1, found.Count, types, statuses, string.Join(",", found.Select(c => c.dn))));
+            Send(s => s.OnGetDNList(msgID, 1, "", 1, found.Count, Join(found, c => dNType), Join(found, c => dNStatus), Join(found, c => c.dn)));
             return 0;
         }
 
@@ -1064,8 +1080,8 @@ namespace MSIXLib
                 return -1;
             }
             List<MSIXClass> found = Agents(acdDN, agentStatus);
-            Func<Func<MSIXClass, object>, string> list = field => string.Join(",", found.Select(field));
-            Send(s => s.OnGetAgentList(msgID, 1, "", 1, found.Count, list(c => c.agentID), list(c => c.agentStatus), list(c => c.dn), list(c => c.OtherDN(c.call)), list(c => c.call == null ? "" : c.call.calledDN)));
+            Send(s => s.OnGetAgentList(msgID, 1, "", 1, found.Count, Join(found, c => c.agentID), Join(found, c => c.agentStatus), Join(found, c => c.dn),
+                Join(found, c => c.OtherDN(c.call)), Join(found, c => c.call == null ? "" : c.call.calledDN)));
             return 0;
         }
 
@@ -1286,9 +1302,8 @@ namespace MSIXLib
             List<string> found = string.IsNullOrEmpty(acdDN)
                 ? started.Where(c => c.loggedIn).SelectMany(c => c.acds).Concat(waiting.Select(w => w.acdDN)).Distinct().ToList()
                 : new List<string> { acdDN };
-            Func<Func<string, object>, string> list = field => string.Join(",", found.Select(field));
-            Send(s => s.OnGetAcdList(msgID, 1, "", 1, found.Count, list(a => a), list(a => Members(a).Count(m => m.hookStatus == 0)),
-                list(a => Members(a).Count(m => m.hookStatus != 0)), list(a => 0), list(a => waiting.Count(w => w.acdDN == a))));
+            Send(s => s.OnGetAcdList(msgID, 1, "", 1, found.Count, Join(found, a => a), Join(found, a => Members(a).Count(m => m.hookStatus == 0)),
+                Join(found, a => Members(a).Count(m => m.hookStatus != 0)), Join(found, a => 0), Join(found, a => waiting.Count(w => w.acdDN == a))));
             return 0;
         }
 
@@ -1310,8 +1325,7 @@ namespace MSIXLib
                 return -1;
             }
             List<Call> found = waiting.Where(w => w.acdDN == acdDN).ToList();
-            Func<Func<Call, string>, string> list = field => string.Join(",", found.Select(field));
-            Send(s => s.OnGetAcdQueueItems(msgID, 1, "", 1, acdDN, found.Count, list(w => w.caller.dn), list(w => w.acdDN), list(w => w.uUD)));
+            Send(s => s.OnGetAcdQueueItems(msgID, 1, "", 1, acdDN, found.Count, Join(found, w => w.caller.dn), Join(found, w => w.acdDN), Join(found, w => w.uUD)));
             return 0;
         }
 
