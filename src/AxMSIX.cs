@@ -1356,8 +1356,7 @@ namespace AxMSIXLib
             }
             // Whatever the int means is decided by the control. Nothing here maps it to success or
             // failure; GetLastErrorCauseDesc is the text query the control exposes.
-            int retVal = ocx.SetCallTransfer(msgID, transferedDN, mode, condition);
-            return retVal;
+            return ocx.SetCallTransfer(msgID, transferedDN, mode, condition);
         }
 
         /// <summary>
@@ -1370,8 +1369,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetCallTransferByDN", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.SetCallTransferByDN(msgID, destDN, transferedDN, mode, condition);
-            return retVal;
+            return ocx.SetCallTransferByDN(msgID, destDN, transferedDN, mode, condition);
         }
 
         /// <summary>
@@ -1384,8 +1382,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetCallTransferByAgentID", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.SetCallTransferByAgentID(msgID, destAgentID, transferedDN, mode, condition);
-            return retVal;
+            return ocx.SetCallTransferByAgentID(msgID, destAgentID, transferedDN, mode, condition);
         }
 
         /// <summary>
@@ -1398,8 +1395,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetDND", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.SetDND(msgID, mode);
-            return retVal;
+            return ocx.SetDND(msgID, mode);
         }
 
         public virtual int SetDNDByDN(int msgID, string destDN, int mode)
@@ -1408,8 +1404,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetDNDByDN", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.SetDNDByDN(msgID, destDN, mode);
-            return retVal;
+            return ocx.SetDNDByDN(msgID, destDN, mode);
         }
 
         public virtual int SetDNDByAgentID(int msgID, int destAgentID, int mode)
@@ -1418,8 +1413,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetDNDByAgentID", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.SetDNDByAgentID(msgID, destAgentID, mode);
-            return retVal;
+            return ocx.SetDNDByAgentID(msgID, destAgentID, mode);
         }
 
         /// <summary>
@@ -1432,8 +1426,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetCallProtect", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.SetCallProtect(msgID, mode);
-            return retVal;
+            return ocx.SetCallProtect(msgID, mode);
         }
 
         public virtual int SetCallProtectByDN(int msgID, string destDN, int mode)
@@ -1442,8 +1435,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetCallProtectByDN", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.SetCallProtectByDN(msgID, destDN, mode);
-            return retVal;
+            return ocx.SetCallProtectByDN(msgID, destDN, mode);
         }
 
         public virtual int SetCallProtectByAgentID(int msgID, int destAgentID, int mode)
@@ -1452,8 +1444,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetCallProtectByAgentID", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.SetCallProtectByAgentID(msgID, destAgentID, mode);
-            return retVal;
+            return ocx.SetCallProtectByAgentID(msgID, destAgentID, mode);
         }
 
         /// <summary>
@@ -1466,8 +1457,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetBusyCallBack", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.SetBusyCallBack(msgID, mode);
-            return retVal;
+            return ocx.SetBusyCallBack(msgID, mode);
         }
 
         public virtual int SetBusyCallBackByDN(int msgID, string destDN, int mode)
@@ -1476,8 +1466,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetBusyCallBackByDN", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.SetBusyCallBackByDN(msgID, destDN, mode);
-            return retVal;
+            return ocx.SetBusyCallBackByDN(msgID, destDN, mode);
         }
 
         public virtual int SetBusyCallBackByAgentID(int msgID, int destAgentID, int mode)
@@ -1486,8 +1475,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetBusyCallBackByAgentID", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.SetBusyCallBackByAgentID(msgID, destAgentID, mode);
-            return retVal;
+            return ocx.SetBusyCallBackByAgentID(msgID, destAgentID, mode);
         }
 
         /// <summary>
@@ -1500,8 +1488,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("JoinAcd", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.JoinAcd(msgID, destAgentID, acdDN, skill);
-            return retVal;
+            return ocx.JoinAcd(msgID, destAgentID, acdDN, skill);
         }
 
         public virtual int LeaveAcd(int msgID, int destAgentID, string acdDN)
@@ -1510,8 +1497,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("LeaveAcd", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.LeaveAcd(msgID, destAgentID, acdDN);
-            return retVal;
+            return ocx.LeaveAcd(msgID, destAgentID, acdDN);
         }
 
         /// <summary>
@@ -1524,8 +1510,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetDNList", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.GetDNList(msgID, dNType, dNStatus);
-            return retVal;
+            return ocx.GetDNList(msgID, dNType, dNStatus);
         }
 
         /// <summary>
@@ -1539,8 +1524,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("RecordEx", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.RecordEx(msgID, fileName, maxRecordTime, asyncMode, terminateChar, recMode);
-            return retVal;
+            return ocx.RecordEx(msgID, fileName, maxRecordTime, asyncMode, terminateChar, recMode);
         }
 
         /// <summary>
@@ -1553,8 +1537,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetClockAlert", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.SetClockAlert(msgID, mode, alertTimeStr);
-            return retVal;
+            return ocx.SetClockAlert(msgID, mode, alertTimeStr);
         }
 
         /// <summary>
@@ -1566,8 +1549,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetClockAlertByDN", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.SetClockAlertByDN(msgID, destDN, mode, alertTimeStr);
-            return retVal;
+            return ocx.SetClockAlertByDN(msgID, destDN, mode, alertTimeStr);
         }
 
         /// <summary>
@@ -1579,8 +1561,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetClockAlertByAgentID", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.SetClockAlertByAgentID(msgID, destAgentID, mode, alertTimeStr);
-            return retVal;
+            return ocx.SetClockAlertByAgentID(msgID, destAgentID, mode, alertTimeStr);
         }
 
         public virtual int SendMessageToIDE(int msgID, string text)
@@ -1589,8 +1570,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SendMessageToIDE", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.SendMessageToIDE(msgID, text);
-            return retVal;
+            return ocx.SendMessageToIDE(msgID, text);
         }
 
         /// <summary>
@@ -1604,8 +1584,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("LoginEx", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.LoginEx(msgID, dN, agentID, isMonitor, isSilentMode, acdArray, skillArray, domain, passwd);
-            return retVal;
+            return ocx.LoginEx(msgID, dN, agentID, isMonitor, isSilentMode, acdArray, skillArray, domain, passwd);
         }
 
         public virtual int GetDNStatus(int msgID, string destDN)
@@ -1614,8 +1593,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetDNStatus", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.GetDNStatus(msgID, destDN);
-            return retVal;
+            return ocx.GetDNStatus(msgID, destDN);
         }
 
         public virtual int GetAgentCount(int msgID, string acdDN, int agentStatus)
@@ -1624,8 +1602,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetAgentCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.GetAgentCount(msgID, acdDN, agentStatus);
-            return retVal;
+            return ocx.GetAgentCount(msgID, acdDN, agentStatus);
         }
 
         public virtual int GetDNCount(int msgID, int dNType, int dNStatus)
@@ -1634,8 +1611,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetDNCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.GetDNCount(msgID, dNType, dNStatus);
-            return retVal;
+            return ocx.GetDNCount(msgID, dNType, dNStatus);
         }
 
         public virtual int GetAcdQueueLen(int msgID, string acdDN)
@@ -1644,8 +1620,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetAcdQueueLen", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.GetAcdQueueLen(msgID, acdDN);
-            return retVal;
+            return ocx.GetAcdQueueLen(msgID, acdDN);
         }
 
         public virtual int StopTone(int msgID)
@@ -1654,8 +1629,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("StopTone", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.StopTone(msgID);
-            return retVal;
+            return ocx.StopTone(msgID);
         }
 
         /// <summary>
@@ -1667,8 +1641,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetCallID", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.GetCallID(msgID);
-            return retVal;
+            return ocx.GetCallID(msgID);
         }
 
         public virtual int GetCallIDByAgentID(int msgID, int agentID)
@@ -1677,8 +1650,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetCallIDByAgentID", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.GetCallIDByAgentID(msgID, agentID);
-            return retVal;
+            return ocx.GetCallIDByAgentID(msgID, agentID);
         }
 
         /// <summary>
@@ -1691,8 +1663,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SendDTMF", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.SendDTMF(msgID, dTMF);
-            return retVal;
+            return ocx.SendDTMF(msgID, dTMF);
         }
 
         public virtual int InvokeIDECmd(int msgID, string objAndCmdName, int objID, string @params)
@@ -1701,8 +1672,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("InvokeIDECmd", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.InvokeIDECmd(msgID, objAndCmdName, objID, @params);
-            return retVal;
+            return ocx.InvokeIDECmd(msgID, objAndCmdName, objID, @params);
         }
 
         /// <summary>
@@ -1716,8 +1686,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetParam", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.SetParam(name, value);
-            return retVal;
+            return ocx.SetParam(name, value);
         }
 
         /// <summary>
@@ -1730,8 +1699,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetCTIEvtFilter", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.SetCTIEvtFilter(msgID, evtType, flag);
-            return retVal;
+            return ocx.SetCTIEvtFilter(msgID, evtType, flag);
         }
 
         /// <summary>
@@ -1744,8 +1712,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("CopyToCallBar", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.CopyToCallBar(pageName, itemName, itemValue);
-            return retVal;
+            return ocx.CopyToCallBar(pageName, itemName, itemValue);
         }
 
         public virtual int SetCallBarProp(string pageName, string itemName, string itemValue)
@@ -1754,8 +1721,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetCallBarProp", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.SetCallBarProp(pageName, itemName, itemValue);
-            return retVal;
+            return ocx.SetCallBarProp(pageName, itemName, itemValue);
         }
 
         /// <summary>
@@ -1768,8 +1734,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("InitSipUA", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.InitSipUA(sipServerIP, sipServerPort, authUser, authPasswd, dtmfMode, localIP, sipDebug, ringFile);
-            return retVal;
+            return ocx.InitSipUA(sipServerIP, sipServerPort, authUser, authPasswd, dtmfMode, localIP, sipDebug, ringFile);
         }
 
         /// <summary>
@@ -1807,8 +1772,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("Start", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.Start();
-            return retVal;
+            return ocx.Start();
         }
 
         public virtual void Stop()
@@ -1830,8 +1794,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetConnInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.SetConnInfo(iP, port);
-            return retVal;
+            return ocx.SetConnInfo(iP, port);
         }
 
         /// <summary>
@@ -1844,8 +1807,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetDN", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.SetDN(dN);
-            return retVal;
+            return ocx.SetDN(dN);
         }
 
         /// <summary>
@@ -1859,8 +1821,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("Login", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.Login(msgID, agentID, isMonitor, isSilentMode, acdArray, skillArray, domain, passwd);
-            return retVal;
+            return ocx.Login(msgID, agentID, isMonitor, isSilentMode, acdArray, skillArray, domain, passwd);
         }
 
         /// <summary>
@@ -1873,8 +1834,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("Logout", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.Logout(msgID, agentID);
-            return retVal;
+            return ocx.Logout(msgID, agentID);
         }
 
         public virtual int SetAgentStatus(int msgID, int agentStatus)
@@ -1883,8 +1843,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetAgentStatus", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.SetAgentStatus(msgID, agentStatus);
-            return retVal;
+            return ocx.SetAgentStatus(msgID, agentStatus);
         }
 
         public virtual int SetHookStatus(int msgID, int hookStatus)
@@ -1893,8 +1852,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetHookStatus", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.SetHookStatus(msgID, hookStatus);
-            return retVal;
+            return ocx.SetHookStatus(msgID, hookStatus);
         }
 
         /// <summary>
@@ -1906,8 +1864,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("Dialout", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.Dialout(msgID, groupID, calledDN, uUD);
-            return retVal;
+            return ocx.Dialout(msgID, groupID, calledDN, uUD);
         }
 
         /// <summary>
@@ -1920,8 +1877,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("InitConf", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.InitConf(msgID, conferencedDN, uUD);
-            return retVal;
+            return ocx.InitConf(msgID, conferencedDN, uUD);
         }
 
         public virtual int CompleteConf(int msgID)
@@ -1930,8 +1886,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("CompleteConf", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.CompleteConf(msgID);
-            return retVal;
+            return ocx.CompleteConf(msgID);
         }
 
         /// <summary>
@@ -1944,8 +1899,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("InitTrans", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.InitTrans(msgID, transferedDN, uUD);
-            return retVal;
+            return ocx.InitTrans(msgID, transferedDN, uUD);
         }
 
         public virtual int CompleteTrans(int msgID)
@@ -1954,8 +1908,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("CompleteTrans", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.CompleteTrans(msgID);
-            return retVal;
+            return ocx.CompleteTrans(msgID);
         }
 
         public virtual int Retrieve(int msgID)
@@ -1964,8 +1917,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("Retrieve", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.Retrieve(msgID);
-            return retVal;
+            return ocx.Retrieve(msgID);
         }
 
         /// <summary>
@@ -1978,8 +1930,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("Play", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.Play(msgID, ifPlayLoop, asyncMode, playFiles);
-            return retVal;
+            return ocx.Play(msgID, ifPlayLoop, asyncMode, playFiles);
         }
 
         /// <summary>
@@ -1991,8 +1942,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("TTSPlay", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.TTSPlay(msgID, ifPlayLoop, asyncMode, text);
-            return retVal;
+            return ocx.TTSPlay(msgID, ifPlayLoop, asyncMode, text);
         }
 
         /// <summary>
@@ -2005,8 +1955,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("Record", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.Record(msgID, fileName, maxRecordTime, asyncMode, terminateChar);
-            return retVal;
+            return ocx.Record(msgID, fileName, maxRecordTime, asyncMode, terminateChar);
         }
 
         /// <summary>
@@ -2019,8 +1968,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("StopOP", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.StopOP(msgID, taskID);
-            return retVal;
+            return ocx.StopOP(msgID, taskID);
         }
 
         /// <summary>
@@ -2033,8 +1981,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("MonitorAgent", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.MonitorAgent(msgID, destAgentID, isMonitorMode);
-            return retVal;
+            return ocx.MonitorAgent(msgID, destAgentID, isMonitorMode);
         }
 
         public virtual int InterruptAgent(int msgID, int destAgentID, int isInterruptMode)
@@ -2043,8 +1990,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("InterruptAgent", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.InterruptAgent(msgID, destAgentID, isInterruptMode);
-            return retVal;
+            return ocx.InterruptAgent(msgID, destAgentID, isInterruptMode);
         }
 
         /// <summary>
@@ -2057,8 +2003,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("PlayReceiveDTMF", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.PlayReceiveDTMF(msgID, ifPlayLoop, playFiles, maxDigits, terminateChars, timeOut);
-            return retVal;
+            return ocx.PlayReceiveDTMF(msgID, ifPlayLoop, playFiles, maxDigits, terminateChars, timeOut);
         }
 
         /// <summary>
@@ -2071,8 +2016,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("TTSPlayReceivdDTMF", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.TTSPlayReceivdDTMF(msgID, ifPlayLoop, text, maxDigits, terminateChars, timeOut);
-            return retVal;
+            return ocx.TTSPlayReceivdDTMF(msgID, ifPlayLoop, text, maxDigits, terminateChars, timeOut);
         }
 
         /// <summary>
@@ -2085,8 +2029,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("ReceiveDTMF", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.ReceiveDTMF(msgID, maxDigits, terminateChars, timeOut);
-            return retVal;
+            return ocx.ReceiveDTMF(msgID, maxDigits, terminateChars, timeOut);
         }
 
         public virtual int SetUUD(int msgID, string uUD)
@@ -2095,8 +2038,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetUUD", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.SetUUD(msgID, uUD);
-            return retVal;
+            return ocx.SetUUD(msgID, uUD);
         }
 
         public virtual int GetAgentList(int msgID, int agentStatus, string acdDN)
@@ -2105,8 +2047,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetAgentList", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.GetAgentList(msgID, agentStatus, acdDN);
-            return retVal;
+            return ocx.GetAgentList(msgID, agentStatus, acdDN);
         }
 
         /// <summary>
@@ -2119,8 +2060,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetLastErrorCauseDesc", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = ocx.GetLastErrorCauseDesc();
-            return retVal;
+            return ocx.GetLastErrorCauseDesc();
         }
 
         /// <summary>
@@ -2132,8 +2072,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SendFax", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.SendFax(msgID, fileName, faxFormat);
-            return retVal;
+            return ocx.SendFax(msgID, fileName, faxFormat);
         }
 
         /// <summary>
@@ -2146,8 +2085,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("ReceiveFax", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.ReceiveFax(msgID, fileName);
-            return retVal;
+            return ocx.ReceiveFax(msgID, fileName);
         }
 
         public virtual int InterceptAgent(int msgID, int destAgentID)
@@ -2156,8 +2094,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("InterceptAgent", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.InterceptAgent(msgID, destAgentID);
-            return retVal;
+            return ocx.InterceptAgent(msgID, destAgentID);
         }
 
         /// <summary>
@@ -2169,8 +2106,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("QuerySysInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.QuerySysInfo(msgID, iD);
-            return retVal;
+            return ocx.QuerySysInfo(msgID, iD);
         }
 
         public virtual int GetAcdList(int msgID, string acdDN)
@@ -2179,8 +2115,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetAcdList", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.GetAcdList(msgID, acdDN);
-            return retVal;
+            return ocx.GetAcdList(msgID, acdDN);
         }
 
         public virtual int Hold(int msgID)
@@ -2189,8 +2124,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("Hold", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.Hold(msgID);
-            return retVal;
+            return ocx.Hold(msgID);
         }
 
         public virtual int AlternateCall(int msgID)
@@ -2199,8 +2133,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("AlternateCall", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.AlternateCall(msgID);
-            return retVal;
+            return ocx.AlternateCall(msgID);
         }
 
         /// <summary>
@@ -2212,8 +2145,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SendTextMessage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.SendTextMessage(msgID, destAgentID, chatMode, text);
-            return retVal;
+            return ocx.SendTextMessage(msgID, destAgentID, chatMode, text);
         }
 
         public virtual int GetAcdQueueItems(int msgID, string acdDN)
@@ -2222,8 +2154,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetAcdQueueItems", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.GetAcdQueueItems(msgID, acdDN);
-            return retVal;
+            return ocx.GetAcdQueueItems(msgID, acdDN);
         }
 
         /// <summary>
@@ -2235,8 +2166,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SubscribeAcdItem", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.SubscribeAcdItem(msgID, acdDN, ano, mode);
-            return retVal;
+            return ocx.SubscribeAcdItem(msgID, acdDN, ano, mode);
         }
 
         /// <summary>
@@ -2248,8 +2178,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("ReceiveFsk", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.ReceiveFsk(msgID, preferredFskFormat, timeOut);
-            return retVal;
+            return ocx.ReceiveFsk(msgID, preferredFskFormat, timeOut);
         }
 
         public virtual int SendFsk(int msgID, string fskData, int fskFormat)
@@ -2258,8 +2187,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SendFsk", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.SendFsk(msgID, fskData, fskFormat);
-            return retVal;
+            return ocx.SendFsk(msgID, fskData, fskFormat);
         }
 
         /// <summary>
@@ -2272,8 +2200,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("TransferEx", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.TransferEx(msgID, transferedDN, uUD, failAction, failAcdDN);
-            return retVal;
+            return ocx.TransferEx(msgID, transferedDN, uUD, failAction, failAcdDN);
         }
 
         /// <summary>
@@ -2285,8 +2212,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("InvokeMonitorCmd", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.InvokeMonitorCmd(msgID, cmdType, subID, subCount, cmdStr);
-            return retVal;
+            return ocx.InvokeMonitorCmd(msgID, cmdType, subID, subCount, cmdStr);
         }
 
         /// <summary>
@@ -2299,8 +2225,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("MonitorAgentByDN", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.MonitorAgentByDN(msgID, destDN, isMonitorMode);
-            return retVal;
+            return ocx.MonitorAgentByDN(msgID, destDN, isMonitorMode);
         }
 
         public virtual int InterruptAgentByDN(int msgID, string destDN, int isInterruptMode)
@@ -2309,8 +2234,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("InterruptAgentByDN", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.InterruptAgentByDN(msgID, destDN, isInterruptMode);
-            return retVal;
+            return ocx.InterruptAgentByDN(msgID, destDN, isInterruptMode);
         }
 
         public virtual int InterceptAgentByDN(int msgID, string destDN)
@@ -2319,8 +2243,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("InterceptAgentByDN", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.InterceptAgentByDN(msgID, destDN);
-            return retVal;
+            return ocx.InterceptAgentByDN(msgID, destDN);
         }
 
         /// <summary>
@@ -2333,8 +2256,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetHookStatusByDN", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.SetHookStatusByDN(msgID, destDN, hookStatus);
-            return retVal;
+            return ocx.SetHookStatusByDN(msgID, destDN, hookStatus);
         }
 
         public virtual int SetHookStatusByAgentID(int msgID, int destAgentID, int hookStatus)
@@ -2343,8 +2265,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetHookStatusByAgentID", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.SetHookStatusByAgentID(msgID, destAgentID, hookStatus);
-            return retVal;
+            return ocx.SetHookStatusByAgentID(msgID, destAgentID, hookStatus);
         }
 
         public virtual int SetAgentStatusByDN(int msgID, string destDN, int agentStatus)
@@ -2353,8 +2274,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetAgentStatusByDN", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.SetAgentStatusByDN(msgID, destDN, agentStatus);
-            return retVal;
+            return ocx.SetAgentStatusByDN(msgID, destDN, agentStatus);
         }
 
         public virtual int SetAgentStatusByAgentID(int msgID, int destAgentID, int agentStatus)
@@ -2363,8 +2283,7 @@ namespace AxMSIXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetAgentStatusByAgentID", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = ocx.SetAgentStatusByAgentID(msgID, destAgentID, agentStatus);
-            return retVal;
+            return ocx.SetAgentStatusByAgentID(msgID, destAgentID, agentStatus);
         }
 
         /// <summary>
