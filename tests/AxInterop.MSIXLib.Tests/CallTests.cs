@@ -4,7 +4,7 @@ using Xunit;
 namespace AxMSIXLib.Tests
 {
     /// <summary>
-    /// Jobs 3 to 8: sign-in, agent and hook status, calls, transfer and conference, voice and
+    /// Sign-in, agent and hook status, calls, transfer and conference, voice and
     /// digits, fax and FSK; then the error paths they rest on.
     /// </summary>
     public class CallTests

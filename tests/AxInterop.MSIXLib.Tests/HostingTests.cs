@@ -8,7 +8,7 @@ using Xunit;
 namespace AxMSIXLib.Tests
 {
     /// <summary>
-    /// Jobs 1, 2 and 16: hosting AxMSIX on a form, the connection, the appearance.
+    /// Hosting AxMSIX on a form, the connection, the appearance.
     /// </summary>
     public class HostingTests
     {

@@ -4,7 +4,7 @@ using Xunit;
 namespace AxMSIXLib.Tests
 {
     /// <summary>
-    /// Jobs 9 to 15: supervision, queries, ACD, phone features, messages and CTI events, call bar
+    /// Supervision, queries, ACD, phone features, messages and CTI events, call bar
     /// and SIP; then the error paths they rest on.
     /// </summary>
     public class SwitchTests
